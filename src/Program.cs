@@ -1,0 +1,74 @@
+using Microsoft.Office.Core;
+using Microsoft.Office.Interop.PowerPoint;
+using System;
+using System.Reflection;
+using Word = Microsoft.Office.Interop.Word;
+
+namespace dalrodex
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {
+            String[] args2 = args;
+            // Word is chosen when the last or next-to-last character of the name is 'c', as in
+            // .doc and .docx.
+            if (args2[0][args2[0].Length-1] == 'c' || args2[0][args2[0].Length - 2] == 'c')
+            {
+                Object missing = System.Reflection.Missing.Value;
+                Object fileName2 = args2[0];
+                Word.Application wordApp = new Word.Application();
+                Word.Document doc = wordApp.Documents.Open(ref fileName2, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing);
+
+                // The second argument is handed to PrintOut as its Pages text.
+                Object printRange = args2[1];
+                Object from = 1;
+                Object to = 1;
+                // Only the first character of the third argument counts: '2' gives pages 2 to 1,
+                // '4' gives 2 to 2, '6' gives 2 to 3, anything else 1 to 1.
+                if (args2[2][0] == '2')
+                {
+                    from = 2;
+                }
+                else if (args2[2][0] == '4')
+                {
+                    from = 2;
+                    to = 2;
+                }
+                else if (args2[2][0] == '6')
+                {
+                    from = 2;
+                    to = 3;
+                }
+                // Stays Missing, so Word uses its own default, unless the fourth argument starts
+                // with '1'.
+                Object background = missing;
+                if (args2[3][0] == '1')
+                {
+                    background = true;
+                }
+                doc.PrintOut(missing, missing, Word.WdPrintOutRange.wdPrintRangeOfPages, missing, missing, missing, missing, missing, printRange, missing, missing, missing, missing, background, from, to, missing, missing);
+
+                // Changes are discarded on close.
+                object saveOption = Word.WdSaveOptions.wdDoNotSaveChanges;
+                object originalFormat = Word.WdOriginalFormat.wdWordDocument;
+                object routeDocument = false;
+                doc.Close(ref saveOption, ref originalFormat, ref routeDocument);
+            }
+            else if (args2[0][args2[0].Length - 1] == 't' || args2[0][args2[0].Length - 2] == 't')
+            {
+                Presentations presentations = new Microsoft.Office.Interop.PowerPoint.Application().Presentations;
+
+                string FName = args2[0];
+                // int.Parse throws FormatException on non-numeric slide numbers.
+                int from = int.Parse(args2[1]);
+                int to = int.Parse(args2[2]);
+                // Opened read-only, untitled and without a window.
+                var Pres = presentations.Open(FName, Microsoft.Office.Core.MsoTriState.msoCTrue, Microsoft.Office.Core.MsoTriState.msoCTrue, Microsoft.Office.Core.MsoTriState.msoFalse);
+                // Prints one uncollated copy to the printer, not to a file.
+                Pres.PrintOut(from, to, "", 1, Microsoft.Office.Core.MsoTriState.msoFalse);
+                Pres.Close();
+            }
+        }
+    }
+}
