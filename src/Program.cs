@@ -54,6 +54,7 @@ namespace dalrodex
                 object originalFormat = Word.WdOriginalFormat.wdWordDocument;
                 object routeDocument = false;
                 doc.Close(ref saveOption, ref originalFormat, ref routeDocument);
+                wordApp.Quit(ref saveOption, ref missing, ref missing);
             }
             else if (args2[0][args2[0].Length - 1] == 't' || args2[0][args2[0].Length - 2] == 't')
             {
@@ -68,6 +69,7 @@ namespace dalrodex
                 // Prints one uncollated copy to the printer, not to a file.
                 Pres.PrintOut(from, to, "", 1, Microsoft.Office.Core.MsoTriState.msoFalse);
                 Pres.Close();
+                presentations.Application.Quit();
             }
         }
     }

@@ -16,11 +16,18 @@ namespace Microsoft.Office.Interop.PowerPoint
 {
     public class Application
     {
-        public Presentations Presentations = new Presentations();
+        public Presentations Presentations => new Presentations { Application = this };
+
+        public void Quit()
+        {
+            Console.WriteLine("Quit");
+        }
     }
 
     public class Presentations
     {
+        public Application Application;
+
         public Presentation Open(string FileName, MsoTriState ReadOnly, MsoTriState Untitled, MsoTriState WithWindow)
         {
             string path = Path.GetFullPath(FileName);

@@ -22,6 +22,11 @@ namespace Microsoft.Office.Interop.Word
     public class Application
     {
         public Documents Documents = new Documents();
+
+        public void Quit(ref object SaveChanges, ref object OriginalFormat, ref object RouteDocument)
+        {
+            Console.WriteLine("Quit");
+        }
     }
 
     public class Documents

@@ -20,13 +20,13 @@ namespace dalrodex.Tests
         [Fact]
         public void WordPrintsPagesFourToASheetWithManualDuplex()
         {
-            Assert.Contains("report.docx Range=wdPrintRangeOfPages Pages=1-3 ManualDuplexPrint=True PrintZoomColumn=2 PrintZoomRow=2", Run("report.docx", "1-3", "4", "1"));
+            Assert.Contains("report.docx Range=wdPrintRangeOfPages Pages=1-3 ManualDuplexPrint=True PrintZoomColumn=2 PrintZoomRow=2" + Environment.NewLine + "Quit", Run("report.docx", "1-3", "4", "1"));
         }
 
         [Fact]
         public void PowerPointPrintsSlideRange()
         {
-            Assert.Contains("talk.pptx From=2 To=5 Copies=1 Collate=msoFalse", Run("talk.pptx", "2", "5"));
+            Assert.Contains("talk.pptx From=2 To=5 Copies=1 Collate=msoFalse" + Environment.NewLine + "Quit", Run("talk.pptx", "2", "5"));
         }
 
         [Theory]
