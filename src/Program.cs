@@ -10,32 +10,31 @@ namespace dalrodex
     {
         static void Main(string[] args)
         {
-            String[] args2 = args;
             // Word is chosen when the last or next-to-last character of the name is 'c', as in
             // .doc and .docx.
-            if (args2[0][args2[0].Length-1] == 'c' || args2[0][args2[0].Length - 2] == 'c')
+            if (args[0][args[0].Length-1] == 'c' || args[0][args[0].Length - 2] == 'c')
             {
                 Object missing = System.Reflection.Missing.Value;
-                Object fileName2 = args2[0];
+                Object fileName = args[0];
                 Word.Application wordApp = new Word.Application();
-                Word.Document doc = wordApp.Documents.Open(ref fileName2, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing);
+                Word.Document doc = wordApp.Documents.Open(ref fileName, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing);
 
                 // The second argument is handed to PrintOut as its Pages text.
-                Object printRange = args2[1];
+                Object printRange = args[1];
                 Object from = 1;
                 Object to = 1;
                 // Only the first character of the third argument counts: '2' gives pages 2 to 1,
                 // '4' gives 2 to 2, '6' gives 2 to 3, anything else 1 to 1.
-                if (args2[2][0] == '2')
+                if (args[2][0] == '2')
                 {
                     from = 2;
                 }
-                else if (args2[2][0] == '4')
+                else if (args[2][0] == '4')
                 {
                     from = 2;
                     to = 2;
                 }
-                else if (args2[2][0] == '6')
+                else if (args[2][0] == '6')
                 {
                     from = 2;
                     to = 3;
@@ -43,7 +42,7 @@ namespace dalrodex
                 // Stays Missing, so Word uses its own default, unless the fourth argument starts
                 // with '1'.
                 Object background = missing;
-                if (args2[3][0] == '1')
+                if (args[3][0] == '1')
                 {
                     background = true;
                 }
@@ -56,14 +55,14 @@ namespace dalrodex
                 doc.Close(ref saveOption, ref originalFormat, ref routeDocument);
                 wordApp.Quit(ref saveOption, ref missing, ref missing);
             }
-            else if (args2[0][args2[0].Length - 1] == 't' || args2[0][args2[0].Length - 2] == 't')
+            else if (args[0][args[0].Length - 1] == 't' || args[0][args[0].Length - 2] == 't')
             {
                 Presentations presentations = new Microsoft.Office.Interop.PowerPoint.Application().Presentations;
 
-                string FName = args2[0];
+                string FName = args[0];
                 // int.Parse throws FormatException on non-numeric slide numbers.
-                int from = int.Parse(args2[1]);
-                int to = int.Parse(args2[2]);
+                int from = int.Parse(args[1]);
+                int to = int.Parse(args[2]);
                 // Opened read-only, untitled and without a window.
                 var Pres = presentations.Open(FName, Microsoft.Office.Core.MsoTriState.msoCTrue, Microsoft.Office.Core.MsoTriState.msoCTrue, Microsoft.Office.Core.MsoTriState.msoFalse);
                 // Prints one uncollated copy to the printer, not to a file.
