@@ -20,33 +20,33 @@ namespace dalrodex
                 Word.Document doc = wordApp.Documents.Open(ref fileName, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing);
 
                 // The second argument is handed to PrintOut as its Pages text.
-                Object printRange = args[1];
-                Object from = 1;
-                Object to = 1;
-                // Only the first character of the third argument counts: '2' gives pages 2 to 1,
-                // '4' gives 2 to 2, '6' gives 2 to 3, anything else 1 to 1.
+                Object pages = args[1];
+                Object zoomColumn = 1;
+                Object zoomRow = 1;
+                // Only the first character of the third argument counts: '2' gives 2 by 1 pages to a sheet,
+                // '4' gives 2 by 2, '6' gives 2 by 3, anything else 1 by 1.
                 if (args[2][0] == '2')
                 {
-                    from = 2;
+                    zoomColumn = 2;
                 }
                 else if (args[2][0] == '4')
                 {
-                    from = 2;
-                    to = 2;
+                    zoomColumn = 2;
+                    zoomRow = 2;
                 }
                 else if (args[2][0] == '6')
                 {
-                    from = 2;
-                    to = 3;
+                    zoomColumn = 2;
+                    zoomRow = 3;
                 }
                 // Stays Missing, so Word uses its own default, unless the fourth argument starts
                 // with '1'.
-                Object background = missing;
+                Object manualDuplex = missing;
                 if (args[3][0] == '1')
                 {
-                    background = true;
+                    manualDuplex = true;
                 }
-                doc.PrintOut(missing, missing, Word.WdPrintOutRange.wdPrintRangeOfPages, missing, missing, missing, missing, missing, printRange, missing, missing, missing, missing, background, from, to, missing, missing);
+                doc.PrintOut(missing, missing, Word.WdPrintOutRange.wdPrintRangeOfPages, missing, missing, missing, missing, missing, pages, missing, missing, missing, missing, manualDuplex, zoomColumn, zoomRow, missing, missing);
 
                 // Changes are discarded on close.
                 object saveOption = Word.WdSaveOptions.wdDoNotSaveChanges;
